@@ -27,7 +27,7 @@ public class StructureTests
         var module = new SplusObject();
         var bar = new STTBAR( module, false );
         bar.PREVIEW.Value = "AB";
-        bar.PROGRAM.Value = "C";
+        bar.PROGRAM.Value = "CD";
         Assert.Equal( "A", bar.PREVIEW.Value );
         Assert.Equal( "C", bar.PROGRAM.Value );
         Assert.Same( module, bar.PREVIEW.Owner );
