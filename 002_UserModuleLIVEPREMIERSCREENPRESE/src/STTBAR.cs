@@ -19,8 +19,8 @@ namespace UserModule_LIVEPREMIER_SCREENPRESETS_V2_2
         {
             // Each string is created with capacity 1, so it holds a single character of encoding 1
             // and belongs to the structure's Owner.
-            PREVIEW = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)(1), (int)(1), Owner ) ;
-            PROGRAM = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)(1), (int)(1), Owner ) ;
+            PREVIEW = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)(1), 1, Owner ) ;
+            PROGRAM = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)(1), 1, Owner ) ;
         }
         
     }
